@@ -1,0 +1,27 @@
+using System;
+using WebApplication.Business.Entities;
+using WebApplication.Base;
+using Welravia.Library.Entities;
+using Welravia.Library.Utils;
+using Welravia.Library.Data;
+using Welravia.Web.Utils;
+
+
+namespace Base.Business.Entities
+{
+    /// <summary>
+    /// Link between an activity and a platform.
+    /// </summary>
+    [Serializable()]
+
+    public class CEActivityPlatform : Generated.CEActivityPlatformBase
+    {
+        /// <summary>
+        /// Always false, so link changes are not archived.
+        /// </summary>
+        public override Boolean ShouldArchive()
+        {
+            return false;
+        }
+    }
+}

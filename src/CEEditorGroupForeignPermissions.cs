@@ -1,0 +1,19 @@
+using System;
+using WebApplication;
+using WebApplication.Business.Entities;
+using WebApplication.Base;
+using Welravia.Library.Utils;
+
+
+namespace Base.Business.Entities
+{
+    /// <summary>
+    /// Typed list of foreign group permissions that is exposed as an entity list.
+    /// </summary>
+    [Serializable()]
+
+    public class CEEditorGroupForeignPermissions : Generated.CEEditorGroupForeignPermissionsBase<CEEditorGroupForeignPermission>, IEntityList
+    {
+		
+    }
+}

@@ -1,0 +1,16 @@
+using Dymaxium.Library.Entities;
+using Dymaxium.Library.Select;
+using WebApplication;
+using System;
+
+using Base.Business.Entities.Generated;
+using WebApplication.Base;
+
+namespace Base.Business.Entities
+{
+    [Serializable]
+    public partial class CEEditorScenarioGroupSectionContentExt : CEEditorScenarioGroupSectionContent
+    {
+
+    }
+}

@@ -1,0 +1,20 @@
+using System;
+using WebApplication;
+using WebApplication.Business.Entities;
+using WebApplication.Base;
+using Welravia.Library.Entities;
+using Welravia.Library.Utils;
+
+
+namespace Base.Business.Entities
+{
+    /// <summary>
+    /// Typed list of situation rationale links that is exposed as an entity list.
+    /// </summary>
+    [Serializable()]
+
+    public class CEEditorSituationRationales : Generated.CEEditorSituationRationalesBase<CEEditorSituationRationale>, IEntityList
+    {
+		
+    }
+}

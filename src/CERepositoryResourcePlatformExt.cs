@@ -1,0 +1,20 @@
+using System;
+using WebApplication.Business.Entities;
+using WebApplication.Base;
+using Welravia.Library.Entities;
+using Welravia.Library.Utils;
+using Welravia.Library.Data;
+using Welravia.Web.Utils;
+
+
+namespace Base.Business.Entities
+{
+    /// <summary>
+    /// Extension of the resource platform link; it inherits that link's save and delete archiving.
+    /// </summary>
+    [Serializable()]
+    public class CERepositoryResourcePlatformExt : CERepositoryResourcePlatform 
+    {
+        
+    }
+}

@@ -1,0 +1,20 @@
+using System;
+using WebApplication;
+using WebApplication.Business.Entities;
+using WebApplication.Base;
+using Welravia.Library.Entities;
+using Welravia.Library.Utils;
+
+
+namespace Base.Business.Entities
+{
+    /// <summary>
+    /// Typed list of resource platform links that is exposed as an entity list.
+    /// </summary>
+    [Serializable()]
+
+    public class CERepositoryResourcePlatforms : Generated.CERepositoryResourcePlatformsBase<CERepositoryResourcePlatform>, IEntityList
+    {
+		
+    }
+}

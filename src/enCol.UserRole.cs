@@ -1,0 +1,31 @@
+using System.Web;
+using Welravia.Base.Resources;
+using Welravia.Library;
+using Welravia.Library.DB;
+using Welravia.Library.ValCheck;
+using Welravia.Web.Utils;
+using Welravia.Web.Handlers;
+using Welravia.Web.Extensions;
+using Welravia.Web.HtmlControls.DC;
+using Welravia.Base;
+
+
+
+
+
+namespace Base.Business.Entities
+{
+    /// <summary>
+    /// Values mirror enColUserRoleRaw. Changing a number here breaks casts from the raw spelling
+    /// and from the related role enums.
+    /// </summary>
+    public enum enColUserRole
+    { Default, 
+	UserID = 736133099, 
+	RoleID = 434792153, 
+	DateAdded = 162651970, 
+	DateModified = -179498462, 
+	UpdatedBy = -113871388, 
+	TransactionID = 1632276064, 
+	RoleIDName = -576960211}
+}

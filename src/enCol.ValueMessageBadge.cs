@@ -1,0 +1,32 @@
+using System.Web;
+using Welravia.Base.Resources;
+using Welravia.Library;
+using Welravia.Library.DB;
+using Welravia.Library.ValCheck;
+using Welravia.Web.Utils;
+using Welravia.Web.Handlers;
+using Welravia.Web.Extensions;
+using Welravia.Web.HtmlControls.DC;
+using Welravia.Base;
+
+
+
+
+
+namespace Base.Business.Entities
+{
+    /// <summary>
+    /// Each value equals its twin in enColValueMessageBadgeRaw, so the raw and plain spellings map
+    /// by cast.
+    /// </summary>
+    public enum enColValueMessageBadge
+    { Default, 
+	ValueMessageID = -1642791531, 
+	BadgeID = 1991736271, 
+	DateAdded = 162651970, 
+	DateModified = -179498462, 
+	UpdatedBy = -113871388, 
+	TransactionID = 1632276064, 
+	ValueMessageIDName = -134920601, 
+	BadgeIDName = -846460843}
+}
