@@ -1,11 +1,11 @@
 using System;
 using System.Runtime.Serialization;
 using System.Runtime.Serialization.Json;
-using Dymaxium.Library.Entities;
+using Welravia.Library.Entities;
 using WebApplication;
 
 using Base.Business.Entities.Generated;
-using Dymaxium.Library.Utils;
+using Welravia.Library.Utils;
 
 namespace Base.Business.Entities
 {

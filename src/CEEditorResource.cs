@@ -1,11 +1,11 @@
-using Dymaxium.Library.Entities;
-using Dymaxium.Library.Select;
+using Welravia.Library.Entities;
+using Welravia.Library.Select;
 using WebApplication;
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Runtime.Serialization;
-using Dymaxium.Library.Utils;
+using Welravia.Library.Utils;
 using System.Runtime.Serialization.Json;
 
 using WebApplication.Base;

@@ -1,5 +1,5 @@
-using Dymaxium.Library.Entities;
-using Dymaxium.Library.Select;
+using Welravia.Library.Entities;
+using Welravia.Library.Select;
 using WebApplication;
 using System;
 using System.Runtime.Serialization;

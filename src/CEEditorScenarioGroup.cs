@@ -1,13 +1,13 @@
 using System;
 
-using Dymaxium.Library.Entities;
+using Welravia.Library.Entities;
 
 using WebApplication;
 
 using Base.Business.Entities.Generated;
 using System.Runtime.Serialization;
 using WebApplication.Base;
-using Dymaxium.Library.Utils;
+using Welravia.Library.Utils;
 using System.Runtime.Serialization.Json;
 
 namespace Base.Business.Entities

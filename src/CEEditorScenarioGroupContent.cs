@@ -1,12 +1,12 @@
-using Dymaxium.Library.Entities;
-using Dymaxium.Library.Select;
+using Welravia.Library.Entities;
+using Welravia.Library.Select;
 using WebApplication;
 using System;
 using System.Runtime.Serialization;
 
 using Base.Business.Entities.Generated;
 using WebApplication.Base;
-using Dymaxium.Library.Utils;
+using Welravia.Library.Utils;
 using System.Runtime.Serialization.Json;
 
 namespace Base.Business.Entities

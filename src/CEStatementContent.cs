@@ -1,6 +1,6 @@
 using System;
 
-using Dymaxium.Library.Entities;
+using Welravia.Library.Entities;
 
 using WebApplication;
 

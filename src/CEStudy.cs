@@ -1,15 +1,15 @@
 using System;
 
-using Dymaxium.Library.Entities;
+using Welravia.Library.Entities;
 
 using WebApplication;
 using WebApplication.Base;
 
 using Base.Business.Entities.Generated;
 using System.Runtime.Serialization;
-using Dymaxium.Library.Utils;
+using Welravia.Library.Utils;
 using System.Runtime.Serialization.Json;
-using Dymaxium.Library.Select;
+using Welravia.Library.Select;
 
 namespace Base.Business.Entities
 {

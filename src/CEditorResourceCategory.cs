@@ -1,9 +1,9 @@
-using Dymaxium.Library.Entities;
-using Dymaxium.Library.Select;
+using Welravia.Library.Entities;
+using Welravia.Library.Select;
 using WebApplication;
 using System;
 using System.Runtime.Serialization;
-using Dymaxium.Library.Utils;
+using Welravia.Library.Utils;
 using System.Runtime.Serialization.Json;
 
 using WebApplication.Base;

@@ -1,6 +1,6 @@
-using Dymaxium.Library.Entities;
-using Dymaxium.Library.Select;
-using Dymaxium.Library.Utils;
+using Welravia.Library.Entities;
+using Welravia.Library.Select;
+using Welravia.Library.Utils;
 using WebApplication;
 using System;
 using System.Collections.Generic;

@@ -1,9 +1,9 @@
 using System;
 using System.Runtime.Serialization;
-using Dymaxium.Library.DB;
-using Dymaxium.Library.Utils;
-using Dymaxium.Library.Entities;
-using Dymaxium.Library.Attributes;
+using Welravia.Library.DB;
+using Welravia.Library.Utils;
+using Welravia.Library.Entities;
+using Welravia.Library.Attributes;
 
 namespace Base.Business.Entities.Generated {
     #region Base Entity Definition

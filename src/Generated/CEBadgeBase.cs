@@ -2,13 +2,13 @@ using System;
 using System.Collections.Generic;
 using System.Runtime.Serialization;
 
-using Dymaxium.Library.DBSQLServerUtils;
-using Dymaxium.Library;
-using Dymaxium.Library.Util;
-using Dymaxium.Library.WebLib;
-using Dymaxium.Library.Entities;
-using Dymaxium.Library.Attributes;
-using Dymaxium.Library.Utils;
+using Welravia.Library.DBSQLServerUtils;
+using Welravia.Library;
+using Welravia.Library.Util;
+using Welravia.Library.WebLib;
+using Welravia.Library.Entities;
+using Welravia.Library.Attributes;
+using Welravia.Library.Utils;
 
 namespace Base.Business.Entities.Generated
 {

@@ -2,14 +2,14 @@ using System;
 using System.Runtime.Serialization;
 using System.Security.Cryptography;
 using System.Data.Sql;
-using Dymaxium.Library.Attributes;
-using Dymaxium.Library.Entities;
-using Dymaxium.Library.Queries;
-using Dymaxium.Library.Data;
-using Dymaxium.Library.Utils;
-using Dymaxium.Library.Security;
-using Dymaxium.Library.Dates;
-using Dymaxium.Library.Classes;
+using Welravia.Library.Attributes;
+using Welravia.Library.Entities;
+using Welravia.Library.Queries;
+using Welravia.Library.Data;
+using Welravia.Library.Utils;
+using Welravia.Library.Security;
+using Welravia.Library.Dates;
+using Welravia.Library.Classes;
 using Base.Web.Classes;
 using Base.Business.Entities;
 namespace Base.Business.Entities.Generated
@@ -19,8 +19,8 @@ namespace Base.Business.Entities.Generated
 	/// </summary>
 	[Serializable]
 	[DataContract]
-	public class CEClassificationPlatformComponentBase : Dymaxium.Library.Entities.CEntityBase
-		, Dymaxium.Library.Entities.IArchiveable
+	public class CEClassificationPlatformComponentBase : Welravia.Library.Entities.CEntityBase
+		, Welravia.Library.Entities.IArchiveable
 	{
 		/// <summary>
 		/// A record here is identified by two columns, ClassificationPlatform_ID together with
@@ -198,7 +198,7 @@ namespace Base.Business.Entities.Generated
 		/// </summary>
 		virtual public Int64 ArchiveKey()
 		{
-			return Dymaxium.Library.Utils.CLibraryUtils.ForceLng(0, 0);
+			return Welravia.Library.Utils.CLibraryUtils.ForceLng(0, 0);
 		}
 
 		/// <summary>
@@ -239,7 +239,7 @@ namespace Base.Business.Entities.Generated
 
 		override public String ToString()
 		{
-			return Dymaxium.Library.Utils.CLibraryUtils.ToString(this, true);
+			return Welravia.Library.Utils.CLibraryUtils.ToString(this, true);
 		}
 	}
 }

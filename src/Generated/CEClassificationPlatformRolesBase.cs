@@ -1,14 +1,14 @@
 using System;
 using System.Collections.Generic;
 using System.Data.Sql;
-using Dymaxium.Library.Attributes;
-using Dymaxium.Library.Entities;
-using Dymaxium.Library.Queries;
-using Dymaxium.Library.Data;
-using Dymaxium.Library.Utils;
-using Dymaxium.Library.Security;
-using Dymaxium.Library.Dates;
-using Dymaxium.Library.Classes;
+using Welravia.Library.Attributes;
+using Welravia.Library.Entities;
+using Welravia.Library.Queries;
+using Welravia.Library.Data;
+using Welravia.Library.Utils;
+using Welravia.Library.Security;
+using Welravia.Library.Dates;
+using Welravia.Library.Classes;
 using Base.Web.Classes;
 using Base.Business.Entities;
 		 

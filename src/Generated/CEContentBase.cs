@@ -3,14 +3,14 @@ using System.Data.SqlClient;
 using System.Runtime.Serialization;
 using System.Web;
 using System.Xml.Serialization;
-using Dymaxium.Library;
-using Dymaxium.Library.Attributes;
-using Dymaxium.Library.ComponentModel;
-using Dymaxium.Library.Data;
-using Dymaxium.Library.Entities;
-using Dymaxium.Library.Misc;
-using Dymaxium.Library.Properties;
-using Dymaxium.Library.Utils;
+using Welravia.Library;
+using Welravia.Library.Attributes;
+using Welravia.Library.ComponentModel;
+using Welravia.Library.Data;
+using Welravia.Library.Entities;
+using Welravia.Library.Misc;
+using Welravia.Library.Properties;
+using Welravia.Library.Utils;
 
 namespace Base.Business.Entities.Generated
 {

@@ -4,10 +4,10 @@ using System.Data.SqlClient;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
 
-using Dymaxium.Library;
-using Dymaxium.Library.Attributes;
-using Dymaxium.Library.Entities;
-using Dymaxium.Library.Utils;
+using Welravia.Library;
+using Welravia.Library.Attributes;
+using Welravia.Library.Entities;
+using Welravia.Library.Utils;
 
 using WebApplication.Base.Business.Entities;
 using WebApplication.Base.Business.Bridges;

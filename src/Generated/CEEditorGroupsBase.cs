@@ -1,16 +1,16 @@
 using System;
 using System.Data.SqlClient;
 using System.Collections.Generic;
-using Dymaxium.Library;
-using Dymaxium.Library.Utils;
-using Dymaxium.Library.Properties;
-using Dymaxium.Library.Data;
-using Dymaxium.Library.Misc;
-using Dymaxium.Library.Entities;
-using Dymaxium.Library.ComponentModel;
+using Welravia.Library;
+using Welravia.Library.Utils;
+using Welravia.Library.Properties;
+using Welravia.Library.Data;
+using Welravia.Library.Misc;
+using Welravia.Library.Entities;
+using Welravia.Library.ComponentModel;
 using System.Xml.Serialization;
 using System.Web;
-using Dymaxium.Library.Attributes;
+using Welravia.Library.Attributes;
 
 namespace Base.Business.Entities.Generated
 {

@@ -1,10 +1,10 @@
 using System;
 using System.Collections.Generic;
 using System.Web;
-using Dymaxium.Library.Entities;
-using Dymaxium.Library.Db;
-using Dymaxium.Library.Utils;
-using Dymaxium.Library.Restrictions;
+using Welravia.Library.Entities;
+using Welravia.Library.Db;
+using Welravia.Library.Utils;
+using Welravia.Library.Restrictions;
 
 namespace Base.Business.Entities.Generated
 {

@@ -3,9 +3,9 @@ using System.Data.Common;
 using System.Collections.Generic;
 using System.Runtime.Serialization;
 
-using Dymaxium.Library.Attributes;
-using Dymaxium.Library.Entities;
-using Dymaxium.Library.Utils;
+using Welravia.Library.Attributes;
+using Welravia.Library.Entities;
+using Welravia.Library.Utils;
 
 namespace Base.Business.Entities.Generated
 {
@@ -14,7 +14,7 @@ namespace Base.Business.Entities.Generated
 	/// </summary>
 	[System.Serializable]
 	[DataContract()]
-	public class CEEditorResourceRoleBase :  Dymaxium.Library.Entities.CEntityBase, Dymaxium.Library.Entities.IArchiveable
+	public class CEEditorResourceRoleBase :  Welravia.Library.Entities.CEntityBase, Welravia.Library.Entities.IArchiveable
 	{
 		#region Kludgy database connection for Lucene procedures.
 		private static string _dbSelectFrom = "dbo.gfn_EditorResource_Role(@Auth_User_ID) main " + 
@@ -29,23 +29,23 @@ namespace Base.Business.Entities.Generated
 		/// Each attribute pairs the bare column name with its "main."-qualified form, so renaming
 		/// the alias in the FROM clause means changing every attribute.
 		/// </summary>
-		[Dymaxium.Library.Attributes.CAttributeFieldSetting("[Date_Added]","main.[Date_Added]")]
+		[Welravia.Library.Attributes.CAttributeFieldSetting("[Date_Added]","main.[Date_Added]")]
 		protected DateTime? _DateAdded;
 
-		[Dymaxium.Library.Attributes.CAttributeFieldSetting("[Date_Modified]","main.[Date_Modified]")]
+		[Welravia.Library.Attributes.CAttributeFieldSetting("[Date_Modified]","main.[Date_Modified]")]
 		protected DateTime? _DateModified;
 
-		[Dymaxium.Library.Attributes.CAttributeFieldSetting("[Updated_By]","main.[Updated_By]")]
+		[Welravia.Library.Attributes.CAttributeFieldSetting("[Updated_By]","main.[Updated_By]")]
 		protected int? _UpdatedBy;
 
 		/// <summary>
 		/// The name columns are read-only lookups from the function result, with internal setters,
 		/// so callers cannot assign them.
 		/// </summary>
-		[Dymaxium.Library.Attributes.CAttributeFieldSetting("[Resource_ID_Name]","main.[Resource_ID_Name]")]
+		[Welravia.Library.Attributes.CAttributeFieldSetting("[Resource_ID_Name]","main.[Resource_ID_Name]")]
 		protected string _ResourceIDName;
 
-		[Dymaxium.Library.Attributes.CAttributeFieldSetting("[Role_ID_Name]","main.[Role_ID_Name]")]
+		[Welravia.Library.Attributes.CAttributeFieldSetting("[Role_ID_Name]","main.[Role_ID_Name]")]
 		protected string _RoleIDName;
 
 		#endregion
@@ -61,7 +61,7 @@ namespace Base.Business.Entities.Generated
 			get{return _dbSelectFrom;}
 		}
 				
-		[Dymaxium.Library.Attributes.CAttributeFieldSetting("[Date_Added]","main.[Date_Added]")]
+		[Welravia.Library.Attributes.CAttributeFieldSetting("[Date_Added]","main.[Date_Added]")]
 		[DataMember()] 
 		public DateTime? DateAdded
 		 {
@@ -69,7 +69,7 @@ namespace Base.Business.Entities.Generated
 			internal set {_DateAdded = value;} 
 				}
 		 
-		[Dymaxium.Library.Attributes.CAttributeFieldSetting("[Date_Modified]","main.[Date_Modified]")]
+		[Welravia.Library.Attributes.CAttributeFieldSetting("[Date_Modified]","main.[Date_Modified]")]
 		[DataMember()] 
 		public DateTime? DateModified
 		 {
@@ -77,7 +77,7 @@ namespace Base.Business.Entities.Generated
 			internal set {_DateModified = value;} 
 				}
 		 
-		[Dymaxium.Library.Attributes.CAttributeFieldSetting("[Updated_By]","main.[Updated_By]")]
+		[Welravia.Library.Attributes.CAttributeFieldSetting("[Updated_By]","main.[Updated_By]")]
 		[DataMember()] 
 		public int? UpdatedBy
 		 {
@@ -87,28 +87,28 @@ namespace Base.Business.Entities.Generated
 		/// <summary>
 		/// ResourceID and RoleID together form the composite key, and both feed ArchiveKeyString.
 		/// </summary>
-		[Dymaxium.Library.Attributes.CAttributeFieldSetting("[Resource_ID]","main.[Resource_ID]")]
+		[Welravia.Library.Attributes.CAttributeFieldSetting("[Resource_ID]","main.[Resource_ID]")]
 		[DataMember()] 
 		public int ResourceID
 		 {
 			get;
 			set;
 				}
-		[Dymaxium.Library.Attributes.CAttributeFieldSetting("[Role_ID]","main.[Role_ID]")]
+		[Welravia.Library.Attributes.CAttributeFieldSetting("[Role_ID]","main.[Role_ID]")]
 		[DataMember()] 
 		public int RoleID
 		 {
 			get;
 			set;
 				}
-		[Dymaxium.Library.Attributes.CAttributeFieldSetting("[Transaction_ID]","main.[Transaction_ID]")]
+		[Welravia.Library.Attributes.CAttributeFieldSetting("[Transaction_ID]","main.[Transaction_ID]")]
 		[DataMember()] 
 		public int? TransactionID
 		 {
 			get;
 			set;
 				}
-		[Dymaxium.Library.Attributes.CAttributeFieldSetting("[Resource_ID_Name]","main.[Resource_ID_Name]")]
+		[Welravia.Library.Attributes.CAttributeFieldSetting("[Resource_ID_Name]","main.[Resource_ID_Name]")]
 		[DataMember()] 
 		public string ResourceIDName
 		 {
@@ -116,7 +116,7 @@ namespace Base.Business.Entities.Generated
 			internal set {_ResourceIDName = value;} 
 				}
 		 
-		[Dymaxium.Library.Attributes.CAttributeFieldSetting("[Role_ID_Name]","main.[Role_ID_Name]")]
+		[Welravia.Library.Attributes.CAttributeFieldSetting("[Role_ID_Name]","main.[Role_ID_Name]")]
 		[DataMember()] 
 		public string RoleIDName
 		 {

@@ -4,9 +4,9 @@ using System.Collections.Generic;
 using System.Runtime.Serialization;
 using System.ComponentModel;
 
-using Dymaxium.Library.Attributes;
-using Dymaxium.Library.Entities;
-using Dymaxium.Library.Utils;
+using Welravia.Library.Attributes;
+using Welravia.Library.Entities;
+using Welravia.Library.Utils;
 
 namespace Base.Business.Entities.Generated
 {
@@ -15,7 +15,7 @@ namespace Base.Business.Entities.Generated
 	/// </summary>
 	[System.Serializable]
 	[DataContract()]
-	public class CEEditorScenarioCategoryBase :  Dymaxium.Library.Entities.CEntityBase, Dymaxium.Library.Entities.IArchiveable
+	public class CEEditorScenarioCategoryBase :  Welravia.Library.Entities.CEntityBase, Welravia.Library.Entities.IArchiveable
 	{
 		#region Kludgy database connection for Lucene procedures.
 		/// <summary>
@@ -29,20 +29,20 @@ namespace Base.Business.Entities.Generated
 		
 		#region Class Members
 
-		[Dymaxium.Library.Attributes.CAttributeFieldSetting("[Date_Added]","main.[Date_Added]")]
+		[Welravia.Library.Attributes.CAttributeFieldSetting("[Date_Added]","main.[Date_Added]")]
 		protected DateTime? _DateAdded;
 
-		[Dymaxium.Library.Attributes.CAttributeFieldSetting("[Date_Modified]","main.[Date_Modified]")]
+		[Welravia.Library.Attributes.CAttributeFieldSetting("[Date_Modified]","main.[Date_Modified]")]
 		protected DateTime? _DateModified;
 
-		[Dymaxium.Library.Attributes.CAttributeFieldSetting("[Updated_By]","main.[Updated_By]")]
+		[Welravia.Library.Attributes.CAttributeFieldSetting("[Updated_By]","main.[Updated_By]")]
 		protected int? _UpdatedBy;
 
 		/// <summary>
 		/// The name field is filled from the function result and has an internal setter, so it
 		/// stays out of caller updates.
 		/// </summary>
-		[Dymaxium.Library.Attributes.CAttributeFieldSetting("[Reference_Component_ID_Name]","main.[Reference_Component_ID_Name]")]
+		[Welravia.Library.Attributes.CAttributeFieldSetting("[Reference_Component_ID_Name]","main.[Reference_Component_ID_Name]")]
 		protected string _ReferenceComponentIDName;
 
 		#endregion
@@ -58,7 +58,7 @@ namespace Base.Business.Entities.Generated
 			get{return _dbSelectFrom;}
 		}
 				
-		[Dymaxium.Library.Attributes.CAttributeFieldSetting("[Date_Added]","main.[Date_Added]")]
+		[Welravia.Library.Attributes.CAttributeFieldSetting("[Date_Added]","main.[Date_Added]")]
 		[DataMember()] 
 		public DateTime? DateAdded
 		 {
@@ -66,7 +66,7 @@ namespace Base.Business.Entities.Generated
 			internal set {_DateAdded = value;} 
 				}
 		 
-		[Dymaxium.Library.Attributes.CAttributeFieldSetting("[Date_Modified]","main.[Date_Modified]")]
+		[Welravia.Library.Attributes.CAttributeFieldSetting("[Date_Modified]","main.[Date_Modified]")]
 		[DataMember()] 
 		public DateTime? DateModified
 		 {
@@ -74,7 +74,7 @@ namespace Base.Business.Entities.Generated
 			internal set {_DateModified = value;} 
 				}
 		 
-		[Dymaxium.Library.Attributes.CAttributeFieldSetting("[Updated_By]","main.[Updated_By]")]
+		[Welravia.Library.Attributes.CAttributeFieldSetting("[Updated_By]","main.[Updated_By]")]
 		[DataMember()] 
 		public int? UpdatedBy
 		 {
@@ -84,49 +84,49 @@ namespace Base.Business.Entities.Generated
 		/// <summary>
 		/// CategoryID is the only key and supplies both ArchiveKey and ArchiveKeyString.
 		/// </summary>
-		[Dymaxium.Library.Attributes.CAttributeFieldSetting("[Category_ID]","main.[Category_ID]")]
+		[Welravia.Library.Attributes.CAttributeFieldSetting("[Category_ID]","main.[Category_ID]")]
 		[DataMember()] 
 		public int CategoryID
 		 {
 			get;
 			set;
 				}
-		[Dymaxium.Library.Attributes.CAttributeFieldSetting("[Name]","main.[Name]")]
+		[Welravia.Library.Attributes.CAttributeFieldSetting("[Name]","main.[Name]")]
 		[DataMember()] 
 		public string Name
 		 {
 			get;
 			set;
 				}
-		[Dymaxium.Library.Attributes.CAttributeFieldSetting("[Display_Order]","main.[Display_Order]")]
+		[Welravia.Library.Attributes.CAttributeFieldSetting("[Display_Order]","main.[Display_Order]")]
 		[DataMember()] 
 		public int DisplayOrder
 		 {
 			get;
 			set;
 				}
-		[Dymaxium.Library.Attributes.CAttributeFieldSetting("[Is_Editable]","main.[Is_Editable]")]
+		[Welravia.Library.Attributes.CAttributeFieldSetting("[Is_Editable]","main.[Is_Editable]")]
 		[DataMember()] 
 		public bool IsEditable
 		 {
 			get;
 			set;
 				}
-		[Dymaxium.Library.Attributes.CAttributeFieldSetting("[Reference_Component_ID]","main.[Reference_Component_ID]")]
+		[Welravia.Library.Attributes.CAttributeFieldSetting("[Reference_Component_ID]","main.[Reference_Component_ID]")]
 		[DataMember()] 
 		public int? ReferenceComponentID
 		 {
 			get;
 			set;
 				}
-		[Dymaxium.Library.Attributes.CAttributeFieldSetting("[Transaction_ID]","main.[Transaction_ID]")]
+		[Welravia.Library.Attributes.CAttributeFieldSetting("[Transaction_ID]","main.[Transaction_ID]")]
 		[DataMember()] 
 		public int? TransactionID
 		 {
 			get;
 			set;
 				}
-		[Dymaxium.Library.Attributes.CAttributeFieldSetting("[Reference_Component_ID_Name]","main.[Reference_Component_ID_Name]")]
+		[Welravia.Library.Attributes.CAttributeFieldSetting("[Reference_Component_ID_Name]","main.[Reference_Component_ID_Name]")]
 		[DataMember()] 
 		public string ReferenceComponentIDName
 		 {

@@ -3,9 +3,9 @@ using System.Data.Common;
 using System.Collections.Generic;
 using System.Runtime.Serialization;
 
-using Dymaxium.Library.Attributes;
-using Dymaxium.Library.Entities;
-using Dymaxium.Library.Utils;
+using Welravia.Library.Attributes;
+using Welravia.Library.Entities;
+using Welravia.Library.Utils;
 
 namespace Base.Business.Entities.Generated
 {
@@ -14,7 +14,7 @@ namespace Base.Business.Entities.Generated
 	/// </summary>
 	[System.Serializable]
 	[DataContract()]
-	public class CEEditorScenarioGroupBase :  Dymaxium.Library.Entities.CEntityBase, Dymaxium.Library.Entities.IArchiveable
+	public class CEEditorScenarioGroupBase :  Welravia.Library.Entities.CEntityBase, Welravia.Library.Entities.IArchiveable
 	{
 		#region Kludgy database connection for Lucene procedures.
 		/// <summary>
@@ -31,22 +31,22 @@ namespace Base.Business.Entities.Generated
 		/// Unlike the other editor records, this key has a backing field and an internal setter, so
 		/// only this assembly assigns GroupID.
 		/// </summary>
-		[Dymaxium.Library.Attributes.CAttributeFieldSetting("[Group_ID]","main.[Group_ID]")]
+		[Welravia.Library.Attributes.CAttributeFieldSetting("[Group_ID]","main.[Group_ID]")]
 		protected int _GroupID;
 
-		[Dymaxium.Library.Attributes.CAttributeFieldSetting("[Date_Added]","main.[Date_Added]")]
+		[Welravia.Library.Attributes.CAttributeFieldSetting("[Date_Added]","main.[Date_Added]")]
 		protected DateTime? _DateAdded;
 
-		[Dymaxium.Library.Attributes.CAttributeFieldSetting("[Date_Modified]","main.[Date_Modified]")]
+		[Welravia.Library.Attributes.CAttributeFieldSetting("[Date_Modified]","main.[Date_Modified]")]
 		protected DateTime? _DateModified;
 
-		[Dymaxium.Library.Attributes.CAttributeFieldSetting("[Updated_By]","main.[Updated_By]")]
+		[Welravia.Library.Attributes.CAttributeFieldSetting("[Updated_By]","main.[Updated_By]")]
 		protected int? _UpdatedBy;
 
 		/// <summary>
 		/// This is a display name read from the function result, with an internal setter.
 		/// </summary>
-		[Dymaxium.Library.Attributes.CAttributeFieldSetting("[Category_ID_Name]","main.[Category_ID_Name]")]
+		[Welravia.Library.Attributes.CAttributeFieldSetting("[Category_ID_Name]","main.[Category_ID_Name]")]
 		protected string _CategoryIDName;
 
 		#endregion
@@ -62,7 +62,7 @@ namespace Base.Business.Entities.Generated
 			get{return _dbSelectFrom;}
 		}
 				
-		[Dymaxium.Library.Attributes.CAttributeFieldSetting("[Group_ID]","main.[Group_ID]")]
+		[Welravia.Library.Attributes.CAttributeFieldSetting("[Group_ID]","main.[Group_ID]")]
 		[DataMember()] 
 		public int GroupID
 		 {
@@ -70,7 +70,7 @@ namespace Base.Business.Entities.Generated
 			internal set {_GroupID = value;} 
 				}
 		 
-		[Dymaxium.Library.Attributes.CAttributeFieldSetting("[Date_Added]","main.[Date_Added]")]
+		[Welravia.Library.Attributes.CAttributeFieldSetting("[Date_Added]","main.[Date_Added]")]
 		[DataMember()] 
 		public DateTime? DateAdded
 		 {
@@ -78,7 +78,7 @@ namespace Base.Business.Entities.Generated
 			internal set {_DateAdded = value;} 
 				}
 		 
-		[Dymaxium.Library.Attributes.CAttributeFieldSetting("[Date_Modified]","main.[Date_Modified]")]
+		[Welravia.Library.Attributes.CAttributeFieldSetting("[Date_Modified]","main.[Date_Modified]")]
 		[DataMember()] 
 		public DateTime? DateModified
 		 {
@@ -86,42 +86,42 @@ namespace Base.Business.Entities.Generated
 			internal set {_DateModified = value;} 
 				}
 		 
-		[Dymaxium.Library.Attributes.CAttributeFieldSetting("[Updated_By]","main.[Updated_By]")]
+		[Welravia.Library.Attributes.CAttributeFieldSetting("[Updated_By]","main.[Updated_By]")]
 		[DataMember()] 
 		public int? UpdatedBy
 		 {
 			get {return _UpdatedBy;} 
 			internal set {_UpdatedBy = value;} 
 				}
-		[Dymaxium.Library.Attributes.CAttributeFieldSetting("[Name]","main.[Name]")]
+		[Welravia.Library.Attributes.CAttributeFieldSetting("[Name]","main.[Name]")]
 		[DataMember()] 
 		public string Name
 		 {
 			get;
 			set;
 				}
-		[Dymaxium.Library.Attributes.CAttributeFieldSetting("[Display_Order]","main.[Display_Order]")]
+		[Welravia.Library.Attributes.CAttributeFieldSetting("[Display_Order]","main.[Display_Order]")]
 		[DataMember()] 
 		public int DisplayOrder
 		 {
 			get;
 			set;
 				}
-		[Dymaxium.Library.Attributes.CAttributeFieldSetting("[Category_ID]","main.[Category_ID]")]
+		[Welravia.Library.Attributes.CAttributeFieldSetting("[Category_ID]","main.[Category_ID]")]
 		[DataMember()] 
 		public int? CategoryID
 		 {
 			get;
 			set;
 				}
-		[Dymaxium.Library.Attributes.CAttributeFieldSetting("[Transaction_ID]","main.[Transaction_ID]")]
+		[Welravia.Library.Attributes.CAttributeFieldSetting("[Transaction_ID]","main.[Transaction_ID]")]
 		[DataMember()] 
 		public int? TransactionID
 		 {
 			get;
 			set;
 				}
-		[Dymaxium.Library.Attributes.CAttributeFieldSetting("[Category_ID_Name]","main.[Category_ID_Name]")]
+		[Welravia.Library.Attributes.CAttributeFieldSetting("[Category_ID_Name]","main.[Category_ID_Name]")]
 		[DataMember()] 
 		public string CategoryIDName
 		 {

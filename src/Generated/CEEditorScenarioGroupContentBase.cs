@@ -3,9 +3,9 @@ using System.Data.Common;
 using System.Collections.Generic;
 using System.Runtime.Serialization;
 
-using Dymaxium.Library.Attributes;
-using Dymaxium.Library.Entities;
-using Dymaxium.Library.Utils;
+using Welravia.Library.Attributes;
+using Welravia.Library.Entities;
+using Welravia.Library.Utils;
 
 namespace Base.Business.Entities.Generated
 {
@@ -14,7 +14,7 @@ namespace Base.Business.Entities.Generated
 	/// </summary>
 	[System.Serializable]
 	[DataContract()]
-	public class CEEditorScenarioGroupContentBase :  Dymaxium.Library.Entities.CEntityBase, Dymaxium.Library.Entities.IArchiveable
+	public class CEEditorScenarioGroupContentBase :  Welravia.Library.Entities.CEntityBase, Welravia.Library.Entities.IArchiveable
 	{
 		#region Kludgy database connection for Lucene procedures.
 		/// <summary>
@@ -29,22 +29,22 @@ namespace Base.Business.Entities.Generated
 		
 		#region Class Members
 
-		[Dymaxium.Library.Attributes.CAttributeFieldSetting("[Date_Added]","main.[Date_Added]")]
+		[Welravia.Library.Attributes.CAttributeFieldSetting("[Date_Added]","main.[Date_Added]")]
 		protected DateTime? _DateAdded;
 
-		[Dymaxium.Library.Attributes.CAttributeFieldSetting("[Date_Modified]","main.[Date_Modified]")]
+		[Welravia.Library.Attributes.CAttributeFieldSetting("[Date_Modified]","main.[Date_Modified]")]
 		protected DateTime? _DateModified;
 
-		[Dymaxium.Library.Attributes.CAttributeFieldSetting("[Updated_By]","main.[Updated_By]")]
+		[Welravia.Library.Attributes.CAttributeFieldSetting("[Updated_By]","main.[Updated_By]")]
 		protected int? _UpdatedBy;
 
-		[Dymaxium.Library.Attributes.CAttributeFieldSetting("[Classification_ID_Name]","main.[Classification_ID_Name]")]
+		[Welravia.Library.Attributes.CAttributeFieldSetting("[Classification_ID_Name]","main.[Classification_ID_Name]")]
 		protected string _ClassificationIDName;
 
 		/// <summary>
 		/// These are lookup names from the function result, with internal setters.
 		/// </summary>
-		[Dymaxium.Library.Attributes.CAttributeFieldSetting("[ScenarioGroup_ID_Name]","main.[ScenarioGroup_ID_Name]")]
+		[Welravia.Library.Attributes.CAttributeFieldSetting("[ScenarioGroup_ID_Name]","main.[ScenarioGroup_ID_Name]")]
 		protected string _ScenarioGroupIDName;
 
 		#endregion
@@ -60,7 +60,7 @@ namespace Base.Business.Entities.Generated
 			get{return _dbSelectFrom;}
 		}
 				
-		[Dymaxium.Library.Attributes.CAttributeFieldSetting("[Date_Added]","main.[Date_Added]")]
+		[Welravia.Library.Attributes.CAttributeFieldSetting("[Date_Added]","main.[Date_Added]")]
 		[DataMember()] 
 		public DateTime? DateAdded
 		 {
@@ -68,7 +68,7 @@ namespace Base.Business.Entities.Generated
 			internal set {_DateAdded = value;} 
 				}
 		 
-		[Dymaxium.Library.Attributes.CAttributeFieldSetting("[Date_Modified]","main.[Date_Modified]")]
+		[Welravia.Library.Attributes.CAttributeFieldSetting("[Date_Modified]","main.[Date_Modified]")]
 		[DataMember()] 
 		public DateTime? DateModified
 		 {
@@ -76,21 +76,21 @@ namespace Base.Business.Entities.Generated
 			internal set {_DateModified = value;} 
 				}
 		 
-		[Dymaxium.Library.Attributes.CAttributeFieldSetting("[Updated_By]","main.[Updated_By]")]
+		[Welravia.Library.Attributes.CAttributeFieldSetting("[Updated_By]","main.[Updated_By]")]
 		[DataMember()] 
 		public int? UpdatedBy
 		 {
 			get {return _UpdatedBy;} 
 			internal set {_UpdatedBy = value;} 
 				}
-		[Dymaxium.Library.Attributes.CAttributeFieldSetting("[Classification_ID]","main.[Classification_ID]")]
+		[Welravia.Library.Attributes.CAttributeFieldSetting("[Classification_ID]","main.[Classification_ID]")]
 		[DataMember()] 
 		public int ClassificationID
 		 {
 			get;
 			set;
 				}
-		[Dymaxium.Library.Attributes.CAttributeFieldSetting("[ScenarioGroup_ID]","main.[ScenarioGroup_ID]")]
+		[Welravia.Library.Attributes.CAttributeFieldSetting("[ScenarioGroup_ID]","main.[ScenarioGroup_ID]")]
 		[DataMember()] 
 		public int ScenarioGroupID
 		 {
@@ -101,21 +101,21 @@ namespace Base.Business.Entities.Generated
 		/// ContentHTML starts as null in the constructor, unlike the Name fields of the other
 		/// records, so readers must handle null.
 		/// </summary>
-		[Dymaxium.Library.Attributes.CAttributeFieldSetting("[Content_HTML]","main.[Content_HTML]")]
+		[Welravia.Library.Attributes.CAttributeFieldSetting("[Content_HTML]","main.[Content_HTML]")]
 		[DataMember()] 
 		public string ContentHTML
 		 {
 			get;
 			set;
 				}
-		[Dymaxium.Library.Attributes.CAttributeFieldSetting("[Transaction_ID]","main.[Transaction_ID]")]
+		[Welravia.Library.Attributes.CAttributeFieldSetting("[Transaction_ID]","main.[Transaction_ID]")]
 		[DataMember()] 
 		public int? TransactionID
 		 {
 			get;
 			set;
 				}
-		[Dymaxium.Library.Attributes.CAttributeFieldSetting("[Classification_ID_Name]","main.[Classification_ID_Name]")]
+		[Welravia.Library.Attributes.CAttributeFieldSetting("[Classification_ID_Name]","main.[Classification_ID_Name]")]
 		[DataMember()] 
 		public string ClassificationIDName
 		 {
@@ -123,7 +123,7 @@ namespace Base.Business.Entities.Generated
 			internal set {_ClassificationIDName = value;} 
 				}
 		 
-		[Dymaxium.Library.Attributes.CAttributeFieldSetting("[ScenarioGroup_ID_Name]","main.[ScenarioGroup_ID_Name]")]
+		[Welravia.Library.Attributes.CAttributeFieldSetting("[ScenarioGroup_ID_Name]","main.[ScenarioGroup_ID_Name]")]
 		[DataMember()] 
 		public string ScenarioGroupIDName
 		 {

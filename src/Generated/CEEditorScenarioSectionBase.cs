@@ -3,9 +3,9 @@ using System.Data.Common;
 using System.Collections.Generic;
 using System.Runtime.Serialization;
 
-using Dymaxium.Library.Attributes;
-using Dymaxium.Library.Entities;
-using Dymaxium.Library.Utils;
+using Welravia.Library.Attributes;
+using Welravia.Library.Entities;
+using Welravia.Library.Utils;
 
 namespace Base.Business.Entities.Generated
 {
@@ -14,7 +14,7 @@ namespace Base.Business.Entities.Generated
 	/// </summary>
 	[System.Serializable]
 	[DataContract()]
-	public class CEEditorScenarioSectionBase :  Dymaxium.Library.Entities.CEntityBase, Dymaxium.Library.Entities.IArchiveable
+	public class CEEditorScenarioSectionBase :  Welravia.Library.Entities.CEntityBase, Welravia.Library.Entities.IArchiveable
 	{
 		#region Kludgy database connection for Lucene procedures.
 		/// <summary>
@@ -27,13 +27,13 @@ namespace Base.Business.Entities.Generated
 		
 		#region Class Members
 
-		[Dymaxium.Library.Attributes.CAttributeFieldSetting("[Date_Added]","main.[Date_Added]")]
+		[Welravia.Library.Attributes.CAttributeFieldSetting("[Date_Added]","main.[Date_Added]")]
 		protected DateTime? _DateAdded;
 
-		[Dymaxium.Library.Attributes.CAttributeFieldSetting("[Date_Modified]","main.[Date_Modified]")]
+		[Welravia.Library.Attributes.CAttributeFieldSetting("[Date_Modified]","main.[Date_Modified]")]
 		protected DateTime? _DateModified;
 
-		[Dymaxium.Library.Attributes.CAttributeFieldSetting("[Updated_By]","main.[Updated_By]")]
+		[Welravia.Library.Attributes.CAttributeFieldSetting("[Updated_By]","main.[Updated_By]")]
 		protected int? _UpdatedBy;
 
 		#endregion
@@ -49,7 +49,7 @@ namespace Base.Business.Entities.Generated
 			get{return _dbSelectFrom;}
 		}
 				
-		[Dymaxium.Library.Attributes.CAttributeFieldSetting("[Date_Added]","main.[Date_Added]")]
+		[Welravia.Library.Attributes.CAttributeFieldSetting("[Date_Added]","main.[Date_Added]")]
 		[DataMember()] 
 		public DateTime? DateAdded
 		 {
@@ -57,7 +57,7 @@ namespace Base.Business.Entities.Generated
 			internal set {_DateAdded = value;} 
 				}
 		 
-		[Dymaxium.Library.Attributes.CAttributeFieldSetting("[Date_Modified]","main.[Date_Modified]")]
+		[Welravia.Library.Attributes.CAttributeFieldSetting("[Date_Modified]","main.[Date_Modified]")]
 		[DataMember()] 
 		public DateTime? DateModified
 		 {
@@ -65,7 +65,7 @@ namespace Base.Business.Entities.Generated
 			internal set {_DateModified = value;} 
 				}
 		 
-		[Dymaxium.Library.Attributes.CAttributeFieldSetting("[Updated_By]","main.[Updated_By]")]
+		[Welravia.Library.Attributes.CAttributeFieldSetting("[Updated_By]","main.[Updated_By]")]
 		[DataMember()] 
 		public int? UpdatedBy
 		 {
@@ -75,35 +75,35 @@ namespace Base.Business.Entities.Generated
 		/// <summary>
 		/// SectionID is the single key used for both archive methods.
 		/// </summary>
-		[Dymaxium.Library.Attributes.CAttributeFieldSetting("[Section_ID]","main.[Section_ID]")]
+		[Welravia.Library.Attributes.CAttributeFieldSetting("[Section_ID]","main.[Section_ID]")]
 		[DataMember()] 
 		public int SectionID
 		 {
 			get;
 			set;
 				}
-		[Dymaxium.Library.Attributes.CAttributeFieldSetting("[Name]","main.[Name]")]
+		[Welravia.Library.Attributes.CAttributeFieldSetting("[Name]","main.[Name]")]
 		[DataMember()] 
 		public string Name
 		 {
 			get;
 			set;
 				}
-		[Dymaxium.Library.Attributes.CAttributeFieldSetting("[Display_Order]","main.[Display_Order]")]
+		[Welravia.Library.Attributes.CAttributeFieldSetting("[Display_Order]","main.[Display_Order]")]
 		[DataMember()] 
 		public int DisplayOrder
 		 {
 			get;
 			set;
 				}
-		[Dymaxium.Library.Attributes.CAttributeFieldSetting("[Is_Editable]","main.[Is_Editable]")]
+		[Welravia.Library.Attributes.CAttributeFieldSetting("[Is_Editable]","main.[Is_Editable]")]
 		[DataMember()] 
 		public bool IsEditable
 		 {
 			get;
 			set;
 				}
-		[Dymaxium.Library.Attributes.CAttributeFieldSetting("[Transaction_ID]","main.[Transaction_ID]")]
+		[Welravia.Library.Attributes.CAttributeFieldSetting("[Transaction_ID]","main.[Transaction_ID]")]
 		[DataMember()] 
 		public int? TransactionID
 		 {

@@ -3,11 +3,11 @@ using System.Web;
 using WebApplication.Base.Business.Services;
 using System.Reflection;
 using System.Runtime.Serialization;
-using Dymaxium.Library.Entities;
-using Dymaxium.Library.Db;
-using Dymaxium.Library.Utils;
-using Dymaxium.Library.Restrictions;
-using Attributes = Dymaxium.Library.Attributes;
+using Welravia.Library.Entities;
+using Welravia.Library.Db;
+using Welravia.Library.Utils;
+using Welravia.Library.Restrictions;
+using Attributes = Welravia.Library.Attributes;
 
 namespace Base.Business.Entities.Generated
 {

@@ -4,14 +4,14 @@ using System.Runtime.Serialization;
 using System.Reflection;
 using System.Data.SqlClient;
 
-using Dymaxium;
-using Dymaxium.APIUtils;
+using Welravia;
+using Welravia.APIUtils;
 
-using Dymaxium.Library.Attributes;
-using Dymaxium.Library.DBUtils;
-using Dymaxium.Library.Entities;
-using Dymaxium.Library.Extensions;
-using Dymaxium.Library.Utils;
+using Welravia.Library.Attributes;
+using Welravia.Library.DBUtils;
+using Welravia.Library.Entities;
+using Welravia.Library.Extensions;
+using Welravia.Library.Utils;
 
 namespace Base.Business.Entities.Generated
 {

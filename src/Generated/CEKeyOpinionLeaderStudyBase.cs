@@ -1,10 +1,10 @@
 using System;
 using System.Runtime.Serialization;
-using Dymaxium.Library.Entities;
-using Dymaxium.Library.Attributes;
-using Dymaxium.Library.Const;
-using Dymaxium.Library.Utils;
-using Dymaxium.Library.Controls.DynaDataGrid;
+using Welravia.Library.Entities;
+using Welravia.Library.Attributes;
+using Welravia.Library.Const;
+using Welravia.Library.Utils;
+using Welravia.Library.Controls.DynaDataGrid;
 
 namespace Base.Business.Entities.Generated
 {

@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using Dymaxium.Library.Utils;
+using Welravia.Library.Utils;
 
 namespace Base.Business.Entities.Generated
 {
