@@ -21,14 +21,6 @@ namespace Base.Business.Entities
         [DataMember()]
         public CEFile_JSON TempFileItem { get; set; }
 
-        /// <summary>
-        /// Server folder paths that are never sent to the client.
-        /// </summary>
-        [IgnoreDataMember()]
-        public string BaseUploadFolderPath { get; set; }
-        [IgnoreDataMember()]
-        public string BaseDestinationFolderPath { get; set; }
-
         public CERepositoryResource_JSON()
             : base()
         {

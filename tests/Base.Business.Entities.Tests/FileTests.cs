@@ -83,6 +83,20 @@ namespace Base.Business.Entities.Tests
             Assert.False(File.Exists(Stored("7.txt")));
         }
 
+        [Fact]
+        public void ResourcePayloadUsesFoldersSetThroughResource()
+        {
+            CERepositoryResource resource = new CERepositoryResource_JSON();
+            resource.BaseUploadFolderPath = m_definition.BaseUploadFolderPath;
+            resource.BaseDestinationFolderPath = Path.Combine(m_root, "resources");
+            CEFile_JSON file = Upload("u1.pdf", "first");
+
+            CEFile.InitDirectories(resource);
+
+            Assert.True(file.RelocateFile(resource));
+            Assert.True(File.Exists(Path.Combine(m_root, "resources", "7.pdf")));
+        }
+
         [Theory]
         [InlineData(" ", "File name not specified.")]
         [InlineData("a/b.pdf", "File name \"a/b.pdf\" contains illegal characters.")]
