@@ -98,7 +98,7 @@ namespace Welravia.Library.Utils
         /// </summary>
         public static void Sort<T>(List<T> list, string propertyName)
         {
-            PropertyInfo property = typeof(T).GetProperty(propertyName, BindingFlags.Public | BindingFlags.Instance | BindingFlags.FlattenHierarchy);
+            PropertyInfo property = typeof(T).GetProperty(propertyName, BindingFlags.Public | BindingFlags.Instance);
             if (property == null)
             {
                 throw new ArgumentException("Property " + propertyName + " not found in " + typeof(T).Name);
