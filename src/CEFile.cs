@@ -302,8 +302,7 @@ namespace Base.Business.Entities
                     }
                 }
 
-                // Matching a null Name throws from Regex.Match.
-                Match match = m_validationFileName.Match(Name);
+                Match match = m_validationFileName.Match(CLibraryUtils.ForceString(Name));
                 if (match != null && match.Success)
                 {
                     throw new Exception(string.Format("File name \"{0}\" contains illegal characters.", Name));

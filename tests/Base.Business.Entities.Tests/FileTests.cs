@@ -143,10 +143,14 @@ namespace Base.Business.Entities.Tests
         [Fact]
         public void ResourceValidateIsEmptyWhenFilesPass()
         {
-            CEEditorResource_JSON resource = new CEEditorResource_JSON { TempFileItem = new CEFile_JSON { Name = "ok.pdf" } };
+            CEEditorResource_JSON resource = new CEEditorResource_JSON
+            {
+                TempFileItem = new CEFile_JSON { Name = "ok.pdf" },
+                TempThumbnailFileItem = new CEFile_JSON { Name = null },
+            };
 
             Assert.Empty(resource.Validate(false));
-            resource.TempThumbnailFileItem = new CEFile_JSON { Name = "" , UploadFileName = "t.png" };
+            resource.TempThumbnailFileItem = new CEFile_JSON { Name = "", UploadFileName = "t.png" };
             Assert.Equal(new[] { "File name not specified." }, resource.Validate(false));
         }
     }
