@@ -116,7 +116,8 @@ namespace Base.Business.Entities.Generated
 
 		public virtual bool HasArchiveKey()
 		{
-			return true;
+			long numericKey;
+			return long.TryParse(MappingUserID, out numericKey);
 		}
 
 		/// <summary>

@@ -40,6 +40,10 @@ namespace Base.Business.Entities.Tests
             Assert.Equal("", link.Serialized);
             Assert.Equal(9, study.KeyID);
             Assert.Equal("", study.Serialized);
+
+            CEUserPresentationBuilderDetail mapping = new CEUserPresentationBuilderDetail { MappingUserID = "ab12" };
+            Assert.False(mapping.HasArchiveKey());
+            Assert.Equal("ab12", new CEArchive(mapping, 1, "").KeyString);
         }
 
         [Fact]
