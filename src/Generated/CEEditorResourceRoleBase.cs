@@ -155,7 +155,7 @@ namespace Base.Business.Entities.Generated
 		/// </summary>
 		public virtual long ArchiveKey()
 		{
-			return (CLibraryUtils.ForceLng((object)(0), 0) );
+			return (CLibraryUtils.ForceLng(0, 0) );
 		}
 		public virtual string ArchiveKeyString()
 		{

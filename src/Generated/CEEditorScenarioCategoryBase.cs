@@ -170,7 +170,7 @@ namespace Base.Business.Entities.Generated
 		{
 			// ForceLng is given 0 as its fallback, so a new record with CategoryID 0 archives
 			// under key 0.
-			return (CLibraryUtils.ForceLng((object)(CategoryID), 0) );
+			return (CLibraryUtils.ForceLng(CategoryID, 0) );
 		}
 		public virtual string ArchiveKeyString()
 		{

@@ -159,7 +159,7 @@ namespace Base.Business.Entities.Generated
 		public virtual long ArchiveKey()
 		{
 			// If GroupID is still 0 before it is assigned, the archive key is 0.
-			return (CLibraryUtils.ForceLng((object)(GroupID), 0) );
+			return (CLibraryUtils.ForceLng(GroupID, 0) );
 		}
 		public virtual string ArchiveKeyString()
 		{

@@ -143,7 +143,7 @@ namespace Base.Business.Entities.Generated
 		public virtual long ArchiveKey()
 		{
 			// An unsaved section with SectionID 0 archives under key 0.
-			return (CLibraryUtils.ForceLng((object)(SectionID), 0) );
+			return (CLibraryUtils.ForceLng(SectionID, 0) );
 		}
 		public virtual string ArchiveKeyString()
 		{

@@ -127,7 +127,7 @@ namespace Base.Business.Entities.Generated
 		public virtual bool HasArchiveKey() { return false; }
 		public virtual long ArchiveKey()
 		{
-			return (long)CLibraryUtils.ForceLng(0, 0);	// return a long, you can use CLibraryUtils.ForceLng() to help
+			return CLibraryUtils.ForceLng(0, 0);	// return a long, you can use CLibraryUtils.ForceLng() to help
 		}
 		/// <summary>
 		/// For example, FilterID "F1", UserID 5, EntityTypeID 3 and ItemID 9 give "F1_5_3_9". With

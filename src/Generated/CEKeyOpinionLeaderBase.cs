@@ -212,7 +212,7 @@ namespace Base.Business.Entities.Generated
 		/// </summary>
 		public virtual long ArchiveKey()
 		{
-			return (long)CLibraryUtils.ForceLng(KeyOpinionLeaderID, 0);	// return a long, you can use CLibraryUtils.ForceLng() to help
+			return CLibraryUtils.ForceLng(KeyOpinionLeaderID, 0);	// return a long, you can use CLibraryUtils.ForceLng() to help
 		}
 		/// <summary>
 		/// Single-part key, for example ID 42 gives "42". The separator check never fires.

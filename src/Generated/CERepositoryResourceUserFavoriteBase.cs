@@ -121,7 +121,7 @@ namespace Base.Business.Entities.Generated
 		public virtual bool HasArchiveKey() { return false; }
 		public virtual long ArchiveKey()
 		{
-			return (long)CLibraryUtils.ForceLng(0, 0);	// return a long, you can use CLibraryUtils.ForceLng() to help
+			return CLibraryUtils.ForceLng(0, 0);	// return a long, you can use CLibraryUtils.ForceLng() to help
 		}
 		/// <summary>
 		/// Resource first, then user, for example ResourceID 40 and UserID 3 give "40_3". Swapping

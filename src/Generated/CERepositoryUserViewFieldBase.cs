@@ -143,7 +143,7 @@ namespace Base.Business.Entities.Generated
 		public virtual bool HasArchiveKey() { return false; }
 		public virtual long ArchiveKey()
 		{
-			return (long)CLibraryUtils.ForceLng(0, 0);	// return a long, you can use CLibraryUtils.ForceLng() to help
+			return CLibraryUtils.ForceLng(0, 0);	// return a long, you can use CLibraryUtils.ForceLng() to help
 		}
 		/// <summary>
 		/// Joins the composite key with underscores, for example ViewID 12 and FieldID 7 give

@@ -15,7 +15,7 @@ namespace Base.Business.Entities.ModuleSetting
         /// <summary>
         /// Gets or sets the assigned module identifier.
         /// </summary>
-		[System.ComponentModel.DefaultValue((int)(0))]
+		[System.ComponentModel.DefaultValue(0)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [CAttributeMetadataAttribute(false)]
         public int ModuleID
